@@ -4,8 +4,9 @@
  * fills Rows in the same order as the rowIds values, so a lookup turns an id, or a name parsed
  * into an id, straight into a list index without searching. Instance builds the table on first use
  * through a nested holder class. The GetRow and GetGenRow overloads read from that table; the
- * string overloads log a failed lookup and return null. The serializable row class stores trimmed
- * texts and returns them by position, by column code or as one joined string.
+ * string overloads log a failed lookup and return null. Its rows are Level_RonkRow objects. This file
+ * also holds Level_SampsonRow, the serializable row class of the Level_Sampson table, which stores
+ * trimmed texts and returns them by position, by column code or as one joined string.
  */
 namespace Google2u
 {

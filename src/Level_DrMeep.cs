@@ -548,7 +548,7 @@ namespace Google2u
                 // Rows[3], while "99" parses but indexes past the end, and the list's
                 // ArgumentOutOfRangeException derives from ArgumentException, so it is caught
                 // below like an unknown name.
-                value = (Level_DrMeepRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+                value = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
             } catch (System.ArgumentException ){
                 // Logs to the Unity console and falls through to return null. A null or empty key
                 // also ends here, since Enum.Parse rejects both with ArgumentException or its
@@ -566,7 +566,7 @@ namespace Google2u
             try {
                 // The list indexer hands back the stored row object itself, so repeated lookups of
                 // one key yield the same instance.
-                value = (Level_DrMeepRow)Rows[(int)in_RowID];
+                value = Rows[(int)in_RowID];
             } catch (System.Collections.Generic.KeyNotFoundException e) {
                 UnityEngine.Debug.LogError(in_RowID + " not found: "+e.Message);
             }
@@ -578,7 +578,7 @@ namespace Google2u
             // row type, so callers need no cast.
             Level_DrMeepRow value = null;
             try {
-                value = (Level_DrMeepRow)Rows[(int)in_RowID];
+                value = Rows[(int)in_RowID];
             } catch (System.Collections.Generic.KeyNotFoundException e) {
                 UnityEngine.Debug.LogError(in_RowID + " not found: "+e.Message);
             }
@@ -593,7 +593,7 @@ namespace Google2u
             try {
                 // As in the string GetGenRow, the parsed member's int is the Rows index, so
                 // "LevelWinDialogue_05" gives Rows[24].
-                value = (Level_DrMeepRow)Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
+                value = Rows[(int)Enum.Parse (typeof(rowIds), in_RowString)];
             } catch (System.ArgumentException ){
                 UnityEngine.Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
             }

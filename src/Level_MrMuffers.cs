@@ -497,7 +497,7 @@ namespace Google2u
 				// "LevelWinDialogue_02" parses to 9 and returns Rows[9], the row labeled with
 				// rowNames[9]. The string "9" reaches the same row, while "levelwindialogue_02"
 				// fails to parse.
-				output = Rows [(int)(Level_MrMuffers.rowIds)(Enum.Parse(typeof(Level_MrMuffers.rowIds), in_RowString))];
+				output = Rows [(int)Enum.Parse(typeof(Level_MrMuffers.rowIds), in_RowString)];
 			}
 			catch(System.ArgumentException)
 			{ 
@@ -578,7 +578,7 @@ namespace Google2u
 			{
 				// Same case-sensitive parse-then-index path. For example, "LevelName_05" maps to
 				// 20, and " LevelName_05" with a leading space does not match any member.
-				output = Rows [(int)(Level_MrMuffers.rowIds)(Enum.Parse(typeof(Level_MrMuffers.rowIds), in_RowString))];
+				output = Rows [(int)Enum.Parse(typeof(Level_MrMuffers.rowIds), in_RowString)];
 			}
 			catch(System.ArgumentException)
 			{ 

@@ -86,43 +86,43 @@ namespace Google2u
             // including negatives, matches no case and returns string.Empty.
             switch (index) {
                 case 0: 
-                    value = (_EN).ToString();
+                    value = _EN.ToString();
                     break;
                 case 1: 
-                    value = (_SP).ToString();
+                    value = _SP.ToString();
                     break;
                 case 2: 
-                    value = (_FR).ToString();
+                    value = _FR.ToString();
                     break;
                 case 3: 
-                    value = (_pt_BR).ToString();
+                    value = _pt_BR.ToString();
                     break;
                 case 4: 
-                    value = (_RU).ToString();
+                    value = _RU.ToString();
                     break;
                 case 5: 
-                    value = (_CN_Simplified).ToString();
+                    value = _CN_Simplified.ToString();
                     break;
                 case 6: 
-                    value = (_CN_Taiwan).ToString();
+                    value = _CN_Taiwan.ToString();
                     break;
                 case 7: 
-                    value = (_JPN).ToString();
+                    value = _JPN.ToString();
                     break;
                 case 8: 
-                    value = (_GER).ToString();
+                    value = _GER.ToString();
                     break;
                 case 9: 
-                    value = (_ITA).ToString();
+                    value = _ITA.ToString();
                     break;
                 case 10: 
-                    value = (_KOR).ToString();
+                    value = _KOR.ToString();
                     break;
                 case 11: 
-                    value = (_THAI).ToString();
+                    value = _THAI.ToString();
                     break;
                 case 12: 
-                    value = (_MY).ToString();
+                    value = _MY.ToString();
                     break;
             }
             return value;
@@ -135,43 +135,43 @@ namespace Google2u
             // case-sensitive, so "en", "pt-BR" or null match no case and return string.Empty.
             switch (colID) {
                 case "EN":
-                    value = (_EN).ToString();
+                    value = _EN.ToString();
                     break;
                 case "SP":
-                    value = (_SP).ToString();
+                    value = _SP.ToString();
                     break;
                 case "FR":
-                    value = (_FR).ToString();
+                    value = _FR.ToString();
                     break;
                 case "pt_BR":
-                    value = (_pt_BR).ToString();
+                    value = _pt_BR.ToString();
                     break;
                 case "RU":
-                    value = (_RU).ToString();
+                    value = _RU.ToString();
                     break;
                 case "CN_Simplified":
-                    value = (_CN_Simplified).ToString();
+                    value = _CN_Simplified.ToString();
                     break;
                 case "CN_Taiwan":
-                    value = (_CN_Taiwan).ToString();
+                    value = _CN_Taiwan.ToString();
                     break;
                 case "JPN":
-                    value = (_JPN).ToString();
+                    value = _JPN.ToString();
                     break;
                 case "GER":
-                    value = (_GER).ToString();
+                    value = _GER.ToString();
                     break;
                 case "ITA":
-                    value = (_ITA).ToString();
+                    value = _ITA.ToString();
                     break;
                 case "KOR":
-                    value = (_KOR).ToString();
+                    value = _KOR.ToString();
                     break;
                 case "THAI":
-                    value = (_THAI).ToString();
+                    value = _THAI.ToString();
                     break;
                 case "MY":
-                    value = (_MY).ToString();
+                    value = _MY.ToString();
                     break;
             }
             return value;
@@ -184,19 +184,19 @@ namespace Google2u
         public override string ToString(){
             string value = string.Empty;
 
-            value += "{EN : " + (_EN).ToString() + "} ";
-            value += "{SP : " + (_SP).ToString() + "} ";
-            value += "{FR : " + (_FR).ToString() + "} ";
-            value += "{pt_BR : " + (_pt_BR).ToString() + "} ";
-            value += "{RU : " + (_RU).ToString() + "} ";
-            value += "{CN_Simplified : " + (_CN_Simplified).ToString() + "} ";
-            value += "{CN_Taiwan : " + (_CN_Taiwan).ToString() + "} ";
-            value += "{JPN : " + (_JPN).ToString() + "} ";
-            value += "{GER : " + (_GER).ToString() + "} ";
-            value += "{ITA : " + (_ITA).ToString() + "} ";
-            value += "{KOR : " + (_KOR).ToString() + "} ";
-            value += "{THAI : " + (_THAI).ToString() + "} ";
-            value += "{MY : " + (_MY).ToString() + "} ";
+            value += "{EN : " + _EN.ToString() + "} ";
+            value += "{SP : " + _SP.ToString() + "} ";
+            value += "{FR : " + _FR.ToString() + "} ";
+            value += "{pt_BR : " + _pt_BR.ToString() + "} ";
+            value += "{RU : " + _RU.ToString() + "} ";
+            value += "{CN_Simplified : " + _CN_Simplified.ToString() + "} ";
+            value += "{CN_Taiwan : " + _CN_Taiwan.ToString() + "} ";
+            value += "{JPN : " + _JPN.ToString() + "} ";
+            value += "{GER : " + _GER.ToString() + "} ";
+            value += "{ITA : " + _ITA.ToString() + "} ";
+            value += "{KOR : " + _KOR.ToString() + "} ";
+            value += "{THAI : " + _THAI.ToString() + "} ";
+            value += "{MY : " + _MY.ToString() + "} ";
             return value;
         }
     }

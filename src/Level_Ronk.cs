@@ -154,7 +154,7 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 			// ArgumentException, so all of them reach the handler below.
 			try {
 				//Get the actual enum value from the string and use that for the key.
-				retVal = (IGoogle2uRow)Rows[ (int)Enum.Parse(typeof(rowIds), in_RowString) ];
+				retVal = Rows[ (int)Enum.Parse(typeof(rowIds), in_RowString) ];
 			}
 			catch (System.ArgumentException) {
 				// The failure is only logged and the caller gets null, so callers must check the
@@ -171,7 +171,7 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 		public IGoogle2uRow GetGenRow(rowIds in_RowID)
 		{
 		   IGoogle2uRow retVal = null;
-		   try{ retVal = (IGoogle2uRow) Rows[(int)in_RowID];}
+		   try{ retVal = Rows[(int)in_RowID];}
 		   catch(KeyNotFoundException e) { Debug.LogError(in_RowID + " not found: " + e.Message); }
 		   return retVal;
 		}
@@ -262,19 +262,19 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 		{
 
 
-		   _EN = (__EN).Trim();
-		   _SP = (__SP).Trim();
-		   _FR = (__FR).Trim();
-		   _pt_BR = (__pt_BR).Trim();
-		   _RU = (__RU).Trim();
-		   _CN_Simplified = (__CN_Simplified).Trim();
-		   _CN_Taiwan = (__CN_Taiwan).Trim();
-		   _JPN = (__JPN).Trim();
-		   _GER = (__GER).Trim();
-		   _ITA = (__ITA).Trim();
-		   _KOR = (__KOR).Trim();
-		   _THAI = (__THAI).Trim();
-		   _MY = (__MY).Trim();
+		   _EN = __EN.Trim();
+		   _SP = __SP.Trim();
+		   _FR = __FR.Trim();
+		   _pt_BR = __pt_BR.Trim();
+		   _RU = __RU.Trim();
+		   _CN_Simplified = __CN_Simplified.Trim();
+		   _CN_Taiwan = __CN_Taiwan.Trim();
+		   _JPN = __JPN.Trim();
+		   _GER = __GER.Trim();
+		   _ITA = __ITA.Trim();
+		   _KOR = __KOR.Trim();
+		   _THAI = __THAI.Trim();
+		   _MY = __MY.Trim();
 		}
 		
 		/// <summary>
@@ -307,31 +307,31 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 		   string retVal = string.Empty;
 		   switch(index)
 		   {
-		   case 0: retVal = ((_EN)).ToString();
+		   case 0: retVal = _EN.ToString();
 		   break;
-		   case 1: retVal = ((_SP)).ToString();
+		   case 1: retVal = _SP.ToString();
 		   break;
-		   case 2: retVal = ((_FR)).ToString();
+		   case 2: retVal = _FR.ToString();
 		   break;
-		   case 3: retVal = ((_pt_BR)).ToString();
+		   case 3: retVal = _pt_BR.ToString();
 		   break;
-		   case 4: retVal = ((_RU)).ToString();
+		   case 4: retVal = _RU.ToString();
 		   break;
-		   case 5: retVal = ((_CN_Simplified)).ToString();
+		   case 5: retVal = _CN_Simplified.ToString();
 		   break;
-		   case 6: retVal = ((_CN_Taiwan)).ToString();
+		   case 6: retVal = _CN_Taiwan.ToString();
 		   break;
-		   case 7: retVal = ((_JPN)).ToString();
+		   case 7: retVal = _JPN.ToString();
 		   break;
-		   case 8: retVal = ((_GER)).ToString();
+		   case 8: retVal = _GER.ToString();
 		   break;
-		   case 9: retVal = ((_ITA)).ToString();
+		   case 9: retVal = _ITA.ToString();
 		   break;
-		   case 10: retVal = ((_KOR)).ToString();
+		   case 10: retVal = _KOR.ToString();
 		   break;
-		   case 11: retVal = ((_THAI)).ToString();
+		   case 11: retVal = _THAI.ToString();
 		   break;
-		   case 12: retVal = ((_MY)).ToString();
+		   case 12: retVal = _MY.ToString();
 		   break;
 		   }
 		   return retVal;
@@ -346,31 +346,31 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 		   string retVal = string.Empty;
 		   switch(colID)
 		   {
-		   case "EN": retVal = ((_EN)).ToString();
+		   case "EN": retVal = _EN.ToString();
 		   break;
-		   case "SP": retVal = ((_SP)).ToString();
+		   case "SP": retVal = _SP.ToString();
 		   break;
-		   case "FR": retVal = ((_FR)).ToString();
+		   case "FR": retVal = _FR.ToString();
 		   break;
-		   case "pt_BR": retVal = ((_pt_BR)).ToString();
+		   case "pt_BR": retVal = _pt_BR.ToString();
 		   break;
-		   case "RU": retVal = ((_RU)).ToString();
+		   case "RU": retVal = _RU.ToString();
 		   break;
-		   case "CN_Simplified": retVal = ((_CN_Simplified)).ToString();
+		   case "CN_Simplified": retVal = _CN_Simplified.ToString();
 		   break;
-		   case "CN_Taiwan": retVal = ((_CN_Taiwan)).ToString();
+		   case "CN_Taiwan": retVal = _CN_Taiwan.ToString();
 		   break;
-		   case "JPN": retVal = ((_JPN)).ToString();
+		   case "JPN": retVal = _JPN.ToString();
 		   break;
-		   case "GER": retVal = ((_GER)).ToString();
+		   case "GER": retVal = _GER.ToString();
 		   break;
-		   case "ITA": retVal = ((_ITA)).ToString();
+		   case "ITA": retVal = _ITA.ToString();
 		   break;
-		   case "KOR": retVal = ((_KOR)).ToString();
+		   case "KOR": retVal = _KOR.ToString();
 		   break;
-		   case "THAI": retVal = ((_THAI)).ToString();
+		   case "THAI": retVal = _THAI.ToString();
 		   break;
-		   case "MY": retVal = ((_MY)).ToString();
+		   case "MY": retVal = _MY.ToString();
 		   break;
 		   }
 		   return retVal;
@@ -382,19 +382,19 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 		/// </summary>
 		public override string ToString() {
 		   string retVal = string.Empty;
-		   retVal += "{EN : " + ((_EN)).ToString() +"} ";
-		   retVal += "{SP : " + ((_SP)).ToString() +"} ";
-		   retVal += "{FR : " + ((_FR)).ToString() +"} ";
-		   retVal += "{pt_BR : " + ((_pt_BR)).ToString() +"} ";
-		   retVal += "{RU : " + ((_RU)).ToString() +"} ";
-		   retVal += "{CN_Simplified : " + ((_CN_Simplified)).ToString() +"} ";
-		   retVal += "{CN_Taiwan : " + ((_CN_Taiwan)).ToString() +"} ";
-		   retVal += "{JPN : " + ((_JPN)).ToString() +"} ";
-		   retVal += "{GER : " + ((_GER)).ToString() +"} ";
-		   retVal += "{ITA : " + ((_ITA)).ToString() +"} ";
-		   retVal += "{KOR : " + ((_KOR)).ToString() +"} ";
-		   retVal += "{THAI : " + ((_THAI)).ToString() +"} ";
-		   retVal += "{MY : " + ((_MY)).ToString() +"} ";
+		   retVal += "{EN : " + _EN.ToString() +"} ";
+		   retVal += "{SP : " + _SP.ToString() +"} ";
+		   retVal += "{FR : " + _FR.ToString() +"} ";
+		   retVal += "{pt_BR : " + _pt_BR.ToString() +"} ";
+		   retVal += "{RU : " + _RU.ToString() +"} ";
+		   retVal += "{CN_Simplified : " + _CN_Simplified.ToString() +"} ";
+		   retVal += "{CN_Taiwan : " + _CN_Taiwan.ToString() +"} ";
+		   retVal += "{JPN : " + _JPN.ToString() +"} ";
+		   retVal += "{GER : " + _GER.ToString() +"} ";
+		   retVal += "{ITA : " + _ITA.ToString() +"} ";
+		   retVal += "{KOR : " + _KOR.ToString() +"} ";
+		   retVal += "{THAI : " + _THAI.ToString() +"} ";
+		   retVal += "{MY : " + _MY.ToString() +"} ";
 		   return retVal;
 		}
 	   }

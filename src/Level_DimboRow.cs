@@ -67,7 +67,6 @@ namespace Google2u
 		public string _MY;
 		
 		
-		static private System.Collections.Generic.Dictionary<string, int> colDictionary;
 		
 		/// <summary>
 		/// Every language argument must be non-null, since Trim is called on each. Trim strips only

@@ -50,7 +50,6 @@ namespace Google2u
 			this._MY = __MY.Trim();
 		}
 		
-		static Dictionary<string, int> sm_IndexerLookup;
 
 		/// <summary>
 		/// Fixed at 13 to match the thirteen language fields; valid indexes run from 0 to Length -

@@ -657,7 +657,6 @@ namespace Google2u
 			_MY = __MY.Trim ();
 		}
 
-		private static Dictionary<string, int> cc;
 		/// <summary>
 		/// Equals the number of language fields and the number of indices the indexer serves, 0 to
 		/// 12.

@@ -28,7 +28,6 @@ namespace Google2u
         public string _THAI;
         public string _MY;
 
-        static Dictionary<string,int> _indexMap = null;
         /// <summary>
         /// Each text argument is trimmed of leading and trailing white space before it is stored,
         /// so "  Hi " becomes "Hi". A null argument makes Trim throw NullReferenceException, and no

@@ -164,7 +164,7 @@ public sealed class Level_Pop : global::Google2u.IGoogle2uDB
         // rowIds.LevelName_02, value 5, so Rows[5] is returned. A numeric string such as "3" is
         // also accepted and gives Rows[3].
         rtnRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
-      } catch (System.ArgumentException e) { 
+      } catch (System.ArgumentException) { 
         // Reached for unknown or wrongly cased names and for an empty string. It is also reached
         // for null, since ArgumentNullException derives from ArgumentException, and for a numeric
         // string like "99" whose Rows[99] raises ArgumentOutOfRangeException, another
@@ -220,7 +220,7 @@ public sealed class Level_Pop : global::Google2u.IGoogle2uDB
       try { 
         // "LevelDescription_04" parses to value 3*5 + 1 = 16, so Rows[16] is returned.
         rtnRow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
-      } catch (System.ArgumentException e) { 
+      } catch (System.ArgumentException) { 
         // Catches unknown names, null, empty strings and numeric strings whose index falls past
         // the list.
         Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");

@@ -13,7 +13,6 @@ namespace Google2u
 	using System;
 	using System.Collections.Generic;
 	using UnityEngine;
-	using System.Text.RegularExpressions;
 	/* GENERATED CODE */
 	public sealed class Level_Ronk : IGoogle2uDB
 	{
@@ -236,7 +235,6 @@ Rows.Add(new Level_RonkRow(Level_Ronk.rowIds.LevelWinDialogue_06.ToString(),"Ron
 		public   string _MY;
 
 
-		private static Dictionary<string, int> columnMap;
 		
 		/// <summary>
 		/// Takes the row id, then the thirteen texts in field order. Each text is trimmed of

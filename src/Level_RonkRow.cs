@@ -141,6 +141,5 @@ public class Level_RonkRow : global::Google2u.IGoogle2uRow
   }
 
 
-  private static Dictionary<string, int> cd;
 }
 }

@@ -30,7 +30,6 @@ public class Level_SheepyRow : IGoogle2uRow
     public String _KOR; //Text for Korean
     public String _THAI; //Text for Thai
     public String _MY; //Text for Malay.
-    private static Dictionary<String, int> cf;
 
 #endregion
 #region Constructor

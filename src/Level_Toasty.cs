@@ -14,7 +14,7 @@ namespace Google2u
 {
 	/// <summary>
 	/// Marked Serializable so Unity can serialize the thirteen public string fields when a row sits
-	/// in a serialized field; the static field is not serialized.
+	/// in a serialized field.
 	/// </summary>
 	[Serializable]
 	public class Level_ToastyRow : IGoogle2uRow
@@ -37,7 +37,6 @@ namespace Google2u
 		public string _KOR; // type:string 
 		public string _THAI; // type:string 
 		public string _MY; // type:string 
-		static Dictionary<string, int> cg;
 		/// <summary>
 		/// Call sites pass the row key first and then the 13 translations in field order. Lookups
 		/// never read that key, because rows are found by their position in Rows. Each text is

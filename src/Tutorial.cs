@@ -37,7 +37,6 @@ namespace Google2u{
 			public string _KOR;
 			public string _THAI;
 			public string _MY;
-			private static Dictionary<string, int> ch;
 			/// <summary>
 			/// The first parameter __ID is accepted but not stored, so a row never knows its own
 			/// id, and Tutorial finds it only by list position. Every text is trimmed, so

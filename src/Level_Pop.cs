@@ -89,7 +89,7 @@ public sealed class Level_Pop : global::Google2u.IGoogle2uDB
   {
     // Arguments are the row id followed by thirteen texts in the order English, Spanish, French,
     // Brazilian Portuguese, Russian, Simplified Chinese, Traditional Chinese, Japanese, German,
-    // Italian, Korean, Thai, Malay, the same order as the columns of Level_RonkRow.
+    // Italian, Korean, Thai, Malay, the same order as the columns of Level_PopRow.
     Rows.Add(new Level_PopRow("LevelName_01", "Stressed Out", "Estresado", "Trop de stress", "Estressante", "Напряженный", "心力交瘁", "壓力太大", "ストレスの重圧", "Gestresst", "Esaurimento", "과도한 스트레스", "เครียดหนัก", "Tertekan"));
     // The five LevelDescription rows carry the same goal text; each level still needs its own row
     // so its index lines up with rowIds.

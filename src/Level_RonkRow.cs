@@ -121,23 +121,23 @@ public class Level_RonkRow : global::Google2u.IGoogle2uRow
   {
     // Builds "{EN : text} {SP : text} ..." by repeated concatenation, ending with a trailing
     // space.
-    string sb = string.Empty;
+    string rtnString = string.Empty;
     
-    sb += "{EN : " + _EN.ToString() + "} ";
-    sb += "{SP : " + _SP.ToString() + "} ";
-    sb += "{FR : " + _FR.ToString() + "} ";
-    sb += "{pt_BR : " + _pt_BR.ToString() + "} ";
-    sb += "{RU : " + _RU.ToString() + "} ";
-    sb += "{CN_Simplified : " + _CN_Simplified.ToString() + "} ";
-    sb += "{CN_Taiwan : " + _CN_Taiwan.ToString() + "} ";
-    sb += "{JPN : " + _JPN.ToString() + "} ";
-    sb += "{GER : " + _GER.ToString() + "} ";
-    sb += "{ITA : " + _ITA.ToString() + "} ";
-    sb += "{KOR : " + _KOR.ToString() + "} ";
-    sb += "{THAI : " + _THAI.ToString() + "} ";
-    sb += "{MY : " + _MY.ToString() + "} ";
+    rtnString += "{EN : " + _EN.ToString() + "} ";
+    rtnString += "{SP : " + _SP.ToString() + "} ";
+    rtnString += "{FR : " + _FR.ToString() + "} ";
+    rtnString += "{pt_BR : " + _pt_BR.ToString() + "} ";
+    rtnString += "{RU : " + _RU.ToString() + "} ";
+    rtnString += "{CN_Simplified : " + _CN_Simplified.ToString() + "} ";
+    rtnString += "{CN_Taiwan : " + _CN_Taiwan.ToString() + "} ";
+    rtnString += "{JPN : " + _JPN.ToString() + "} ";
+    rtnString += "{GER : " + _GER.ToString() + "} ";
+    rtnString += "{ITA : " + _ITA.ToString() + "} ";
+    rtnString += "{KOR : " + _KOR.ToString() + "} ";
+    rtnString += "{THAI : " + _THAI.ToString() + "} ";
+    rtnString += "{MY : " + _MY.ToString() + "} ";
 
-    return sb;
+    return rtnString;
   }
 
 
